@@ -1,0 +1,119 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Windows.Forms;
+using FastImageResizer.Lib;
+using FastImageResizer.Properties;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace FastImageResizer.Tests
+{
+    public class JobTests : IDisposable
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+
+        public JobTests()
+        {
+            Directory.CreateDirectory(dir);
+            Settings.Default.CheckUpdate = false;
+            Settings.Default.Language = "English";
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
+        }
+
+        string MakeImage(int width, int height)
+        {
+            string path = Path.Combine(dir, "photo.jpg");
+            using (Bitmap b = new Bitmap(width, height))
+                b.Save(path, ImageFormat.Jpeg);
+            return path;
+        }
+
+        static string Text(Form form, string name)
+        {
+            return form.Controls.Find(name, true)[0].Text;
+        }
+
+        static Size SizeOf(string path)
+        {
+            using (Image img = Image.FromFile(path))
+                return img.Size;
+        }
+
+        [Fact]
+        public void WindowShowsTheImageSizeAndName()
+        {
+            using (ResizeForm form = new ResizeForm(MakeImage(1600, 1200)))
+            {
+                Assert.Equal("Size: 1600x1200", Text(form, "lblImageSize"));
+                Assert.Equal("photo.jpg", Text(form, "lblFileName"));
+            }
+        }
+
+        [Fact]
+        public void MissingImageFallsBackToTheIcon()
+        {
+            Size icon = Resources.fir_icon.Size;
+            Assert.Equal(icon, new ImageUtil(Path.Combine(dir, "missing.jpg")).Image.Size);
+        }
+
+        [Fact]
+        public void ResizeFitsInsideOrStretches()
+        {
+            string src = MakeImage(1600, 1200);
+            string fit = Path.Combine(dir, "fit.jpg"), stretched = Path.Combine(dir, "stretched.jpg");
+            ImageUtil iu = new ImageUtil(src);
+            iu.resizeImage(new Size(800, 800));
+            iu.saveImage(fit, "image/jpeg", 90);
+            iu = new ImageUtil(src);
+            iu.resizeImageUnc(new Size(800, 800));
+            iu.saveImage(stretched, "image/jpeg", 90);
+            Assert.Equal(new Size(800, 600), SizeOf(fit));
+            Assert.Equal(new Size(800, 800), SizeOf(stretched));
+        }
+
+        [Fact]
+        public void UnknownEncoderSavesNothing()
+        {
+            string target = Path.Combine(dir, "out.img");
+            new ImageUtil(MakeImage(40, 30)).saveImage(target, "image/unknown", 90);
+            Assert.False(File.Exists(target));
+        }
+
+        [Fact]
+        public void FastSwitchWritesTheResizedFile()
+        {
+            string src = MakeImage(1600, 1200);
+            Settings.Default.DefaultPath = dir + Path.DirectorySeparatorChar;
+            Settings.Default.Width = 400;
+            Settings.Default.Height = 400;
+            Settings.Default.Constrain = true;
+            Settings.Default.Encoder = "image/png";
+            typeof(ResizeForm).Assembly.EntryPoint.Invoke(null, new object[] { new[] { src, "-fast" } });
+            Assert.Equal(new Size(400, 300), SizeOf(Path.Combine(dir, "photo_resized.PNG")));
+        }
+
+        [Fact]
+        public void OptionsOkSavesTheSettings()
+        {
+            using (Options opt = new Options())
+            {
+                opt.Show();
+                ((NumericUpDown)opt.Controls.Find("numWidth", true)[0]).Value = 321;
+                ((ComboBox)opt.Controls.Find("cmbEncoder", true)[0]).SelectedItem = "image/png";
+                ((CheckBox)opt.Controls.Find("chkCheckUpdate", true)[0]).Checked = false;
+                ((Button)opt.Controls.Find("btnOK", true)[0]).PerformClick();
+            }
+            Settings.Default.Width = 1;
+            Settings.Default.Reload();
+            Assert.Equal(321, Settings.Default.Width);
+            Assert.Equal("image/png", Settings.Default.Encoder);
+        }
+    }
+}
