@@ -84,9 +84,8 @@ namespace FastImageResizer
         private static void registerContextMenu() 
         {
             OperatingSystem os = System.Environment.OSVersion;
-            // Entries are written only when the OS major version is 5; elsewhere this silently
-            // does nothing.
-            if (os.Version.Major == 5)
+            // Entries are written on Windows 2000 (major version 5) and every later version.
+            if (os.Version.Major >= 5)
             {
                 // The shell replaces %L with the clicked file's long path; both parts are quoted
                 // so paths with spaces stay single arguments.
@@ -115,7 +114,7 @@ namespace FastImageResizer
         {
             OperatingSystem os = System.Environment.OSVersion;
             // Key names must match those used in registerContextMenu exactly.
-            if (os.Version.Major == 5)
+            if (os.Version.Major >= 5)
             {
                 //jpegfile
                 FileShellExtension.Unregister("jpegfile", "ImageResizer");
@@ -171,8 +170,8 @@ namespace FastImageResizer
                     fileext =encoders[j].FilenameExtension.Split(char.Parse(";"))[0].Replace("*","");
             }
 
-            // Parts are joined with no separator, so DefaultPath must end in one.
-            iu.saveImage(savepath + filename + "_resized" + fileext, encoder, quality);
+            // An empty DefaultPath leaves the file name alone, so it lands in the current folder.
+            iu.saveImage(Path.Combine(savepath, filename + "_resized" + fileext), encoder, quality);
         }
 
         #endregion

@@ -26,12 +26,12 @@ namespace FastImageResizer.Lib
         }
 
         /// <summary>
-        /// DeleteSubKeyTree throws if the key does not exist, so this needs a prior Register.
+        /// Removing a key that does not exist does nothing.
         /// </summary>
         public static void Unregister(string fileType, string shellKeyName)
         {
             string regKey = string.Format(@"{0}\shell\{1}", fileType, shellKeyName);
-            Registry.ClassesRoot.DeleteSubKeyTree(regKey);
+            Registry.ClassesRoot.DeleteSubKeyTree(regKey, false);
         }
     }
 }

@@ -5,6 +5,7 @@ using System.IO;
 using System.Windows.Forms;
 using FastImageResizer.Lib;
 using FastImageResizer.Properties;
+using Microsoft.Win32;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -38,6 +39,11 @@ namespace FastImageResizer.Tests
         static string Text(Form form, string name)
         {
             return form.Controls.Find(name, true)[0].Text;
+        }
+
+        static void Run(params string[] args)
+        {
+            typeof(ResizeForm).Assembly.EntryPoint.Invoke(null, new object[] { args });
         }
 
         static Size SizeOf(string path)
@@ -90,13 +96,26 @@ namespace FastImageResizer.Tests
         public void FastSwitchWritesTheResizedFile()
         {
             string src = MakeImage(1600, 1200);
-            Settings.Default.DefaultPath = dir + Path.DirectorySeparatorChar;
+            Settings.Default.DefaultPath = dir;
             Settings.Default.Width = 400;
             Settings.Default.Height = 400;
             Settings.Default.Constrain = true;
             Settings.Default.Encoder = "image/png";
-            typeof(ResizeForm).Assembly.EntryPoint.Invoke(null, new object[] { new[] { src, "-fast" } });
+            Run(src, "-fast");
             Assert.Equal(new Size(400, 300), SizeOf(Path.Combine(dir, "photo_resized.PNG")));
+        }
+
+        [Fact]
+        public void RegisterAndUnregisterTheContextMenu()
+        {
+            Run("-register");
+            using (RegistryKey key = Registry.ClassesRoot.OpenSubKey(@"tiffile\shell\FastImageResizer\command"))
+                Assert.EndsWith("\" -fast", (string)key.GetValue(null));
+            using (RegistryKey key = Registry.ClassesRoot.OpenSubKey(@"jpegfile\shell\ImageResizer"))
+                Assert.Equal("Resize Image", key.GetValue(null));
+            Run("-unregister");
+            Assert.Null(Registry.ClassesRoot.OpenSubKey(@"jpegfile\shell\ImageResizer"));
+            Run("-unregister");
         }
 
         [Fact]
