@@ -63,6 +63,18 @@ namespace FastImageResizer.Tests
         }
 
         [Fact]
+        public void LanguageSettingPicksTheTexts()
+        {
+            string src = MakeImage(40, 30);
+            Settings.Default.Language = "Italiano";
+            using (ResizeForm form = new ResizeForm(src))
+                Assert.Equal("Ridimensiona", Text(form, "btnResize"));
+            Settings.Default.Language = "English";
+            using (ResizeForm form = new ResizeForm(src))
+                Assert.Equal("Resize", Text(form, "btnResize"));
+        }
+
+        [Fact]
         public void MissingImageFallsBackToTheIcon()
         {
             Size icon = Resources.fir_icon.Size;
