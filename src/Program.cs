@@ -194,6 +194,7 @@ namespace FastImageResizer
                 // The name check keeps another product's feed from triggering the prompt.
                 if (runningversion < latestversion && cu.Name.CompareTo("FastImageResizer") == 0)
                 {
+                    ResizeForm.setLang();
                     CheckUpdateForm cuForm = new CheckUpdateForm(cu.Version);
                     cuForm.ShowDialog();
                 }

@@ -48,9 +48,10 @@ namespace FastImageResizer
 
 
         /// <summary>
-        /// Any other Language value leaves the thread's UI culture unchanged.
+        /// Any other Language value leaves the thread's UI culture unchanged. Program also calls it
+        /// before the update dialog, which opens ahead of this form.
         /// </summary>
-        private void setLang(){
+        internal static void setLang(){
             switch (Settings.Default.Language){
                 case "English":
                     Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
