@@ -2,6 +2,9 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Windows.Forms;
 using FastImageResizer.Lib;
 using FastImageResizer.Properties;
@@ -128,6 +131,37 @@ namespace FastImageResizer.Tests
             Run("-unregister");
             Assert.Null(Registry.ClassesRoot.OpenSubKey(@"jpegfile\shell\ImageResizer"));
             Run("-unregister");
+        }
+
+        static CheckUpdate ReadFeed(string pad)
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            string url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+            probe.Stop();
+            using (HttpListener server = new HttpListener())
+            {
+                server.Prefixes.Add(url);
+                server.Start();
+                server.BeginGetContext(ar =>
+                {
+                    HttpListenerResponse response = server.EndGetContext(ar).Response;
+                    byte[] body = Encoding.UTF8.GetBytes(pad);
+                    response.OutputStream.Write(body, 0, body.Length);
+                    response.Close();
+                }, null);
+                return new CheckUpdate(url + "pad_file.xml");
+            }
+        }
+
+        [Fact]
+        public void UpdateFeedIsReadAndAFeedWithoutVersionThrows()
+        {
+            CheckUpdate cu = ReadFeed("<XML_DIZ_INFO><Program_Info><Program_Name>FastImageResizer</Program_Name>"
+                + "<Program_Version>2.1.0</Program_Version></Program_Info></XML_DIZ_INFO>");
+            Assert.Equal("FastImageResizer", cu.Name);
+            Assert.Equal("2.1.0", cu.Version);
+            Assert.Throws<NullReferenceException>(() => ReadFeed("<XML_DIZ_INFO><Program_Name>FastImageResizer</Program_Name></XML_DIZ_INFO>"));
         }
 
         [Fact]
