@@ -195,8 +195,8 @@ namespace FastImageResizer
                 if (runningversion < latestversion && cu.Name.CompareTo("FastImageResizer") == 0)
                 {
                     ResizeForm.setLang();
-                    CheckUpdateForm cuForm = new CheckUpdateForm(cu.Version);
-                    cuForm.ShowDialog();
+                    using (CheckUpdateForm cuForm = new CheckUpdateForm(cu.Version))
+                        cuForm.ShowDialog();
                 }
             }
             catch (Exception) { }

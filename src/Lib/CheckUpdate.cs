@@ -30,10 +30,11 @@ namespace FastImageResizer.Lib
             // Stops the parser from fetching external DTDs or entities.
             xmldoc.XmlResolver = null;
 
-            WebClient wc = new WebClient();
-            Stream s = wc.OpenRead(url);
-            
-            xmldoc.Load(s);
+            using (WebClient wc = new WebClient())
+            using (Stream s = wc.OpenRead(url))
+            {
+                xmldoc.Load(s);
+            }
 
             XmlNodeList productname = xmldoc.GetElementsByTagName("Program_Name");
             XmlNodeList productversion = xmldoc.GetElementsByTagName("Program_Version");

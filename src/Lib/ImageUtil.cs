@@ -120,6 +120,7 @@ namespace FastImageResizer.Lib
         {
             Bitmap bmpImage = new Bitmap(img);
             Bitmap bmpCrop = bmpImage.Clone(cropArea,bmpImage.PixelFormat);
+            bmpImage.Dispose();
             return (Image)(bmpCrop);
         }
 
@@ -127,6 +128,7 @@ namespace FastImageResizer.Lib
         {
             Bitmap bmpImage = new Bitmap(Image);
             Bitmap bmpCrop = bmpImage.Clone(cropArea, bmpImage.PixelFormat);
+            bmpImage.Dispose();
             Image = (Image)(bmpCrop);
         }
 
@@ -176,7 +178,8 @@ namespace FastImageResizer.Lib
 
             // Quality is the only encoder parameter passed; codecs that ignore it save at their
             // own setting.
-            new Bitmap(Image).Save(path, imageCodecInfo, encoderParams);
+            using (Bitmap bmp = new Bitmap(Image))
+                bmp.Save(path, imageCodecInfo, encoderParams);
         }
 
         /// <summary>
