@@ -35,9 +35,9 @@ namespace FastImageResizer
             this.btnFastResize = new System.Windows.Forms.Button();
             this.lblFileName = new System.Windows.Forms.Label();
             this.gbResize = new System.Windows.Forms.GroupBox();
-            this.chkFix = new System.Windows.Forms.CheckBox();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.chkConstrain = new System.Windows.Forms.CheckBox();
+            this.lblHeight = new System.Windows.Forms.Label();
+            this.lblWidth = new System.Windows.Forms.Label();
             this.txtHeight = new System.Windows.Forms.TextBox();
             this.txtWidth = new System.Windows.Forms.TextBox();
             this.rbCustom = new System.Windows.Forms.RadioButton();
@@ -106,9 +106,9 @@ namespace FastImageResizer
             this.gbResize.AccessibleName = null;
             resources.ApplyResources(this.gbResize, "gbResize");
             this.gbResize.BackgroundImage = null;
-            this.gbResize.Controls.Add(this.chkFix);
-            this.gbResize.Controls.Add(this.label2);
-            this.gbResize.Controls.Add(this.label1);
+            this.gbResize.Controls.Add(this.chkConstrain);
+            this.gbResize.Controls.Add(this.lblHeight);
+            this.gbResize.Controls.Add(this.lblWidth);
             this.gbResize.Controls.Add(this.txtHeight);
             this.gbResize.Controls.Add(this.txtWidth);
             this.gbResize.Controls.Add(this.rbCustom);
@@ -120,29 +120,29 @@ namespace FastImageResizer
             this.gbResize.Name = "gbResize";
             this.gbResize.TabStop = false;
             // 
-            // chkFix
+            // chkConstrain
             // 
-            this.chkFix.AccessibleDescription = null;
-            this.chkFix.AccessibleName = null;
-            resources.ApplyResources(this.chkFix, "chkFix");
-            this.chkFix.BackgroundImage = null;
-            this.chkFix.Font = null;
-            this.chkFix.Name = "chkFix";
-            this.chkFix.UseVisualStyleBackColor = true;
+            this.chkConstrain.AccessibleDescription = null;
+            this.chkConstrain.AccessibleName = null;
+            resources.ApplyResources(this.chkConstrain, "chkConstrain");
+            this.chkConstrain.BackgroundImage = null;
+            this.chkConstrain.Font = null;
+            this.chkConstrain.Name = "chkConstrain";
+            this.chkConstrain.UseVisualStyleBackColor = true;
             // 
-            // label2
+            // lblHeight
             // 
-            this.label2.AccessibleDescription = null;
-            this.label2.AccessibleName = null;
-            resources.ApplyResources(this.label2, "label2");
-            this.label2.Name = "label2";
+            this.lblHeight.AccessibleDescription = null;
+            this.lblHeight.AccessibleName = null;
+            resources.ApplyResources(this.lblHeight, "lblHeight");
+            this.lblHeight.Name = "lblHeight";
             // 
-            // label1
+            // lblWidth
             // 
-            this.label1.AccessibleDescription = null;
-            this.label1.AccessibleName = null;
-            resources.ApplyResources(this.label1, "label1");
-            this.label1.Name = "label1";
+            this.lblWidth.AccessibleDescription = null;
+            this.lblWidth.AccessibleName = null;
+            resources.ApplyResources(this.lblWidth, "lblWidth");
+            this.lblWidth.Name = "lblWidth";
             // 
             // txtHeight
             // 
@@ -341,9 +341,9 @@ namespace FastImageResizer
         private System.Windows.Forms.RadioButton rb800;
         private System.Windows.Forms.RadioButton rb640;
         private System.Windows.Forms.RadioButton rb320;
-        private System.Windows.Forms.CheckBox chkFix;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.CheckBox chkConstrain;
+        private System.Windows.Forms.Label lblHeight;
+        private System.Windows.Forms.Label lblWidth;
         private System.Windows.Forms.Button btnResize;
         private System.Windows.Forms.SaveFileDialog saveFileDialog;
         private System.Windows.Forms.ToolStrip toolStripMain;

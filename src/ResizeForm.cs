@@ -141,7 +141,7 @@ namespace FastImageResizer
 
         private void btnResize_Click(object sender, EventArgs e)
         {
-            bool constrain = chkFix.Checked;
+            bool constrain = chkConstrain.Checked;
             // height needs an initial value because && may skip the second TryParse, so it would
             // not be definitely assigned.
             int width, height = 0;

@@ -29,25 +29,25 @@ namespace FastImageResizer.Lib
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CheckUpdateForm));
-            this.label1 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
+            this.lblNewVersion = new System.Windows.Forms.Label();
+            this.lblVersion = new System.Windows.Forms.Label();
             this.btnUpdate = new System.Windows.Forms.Button();
             this.btnSkip = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
-            // label1
+            // lblNewVersion
             // 
-            this.label1.AccessibleDescription = null;
-            this.label1.AccessibleName = null;
-            resources.ApplyResources(this.label1, "label1");
-            this.label1.Name = "label1";
+            this.lblNewVersion.AccessibleDescription = null;
+            this.lblNewVersion.AccessibleName = null;
+            resources.ApplyResources(this.lblNewVersion, "lblNewVersion");
+            this.lblNewVersion.Name = "lblNewVersion";
             // 
-            // label2
+            // lblVersion
             // 
-            this.label2.AccessibleDescription = null;
-            this.label2.AccessibleName = null;
-            resources.ApplyResources(this.label2, "label2");
-            this.label2.Name = "label2";
+            this.lblVersion.AccessibleDescription = null;
+            this.lblVersion.AccessibleName = null;
+            resources.ApplyResources(this.lblVersion, "lblVersion");
+            this.lblVersion.Name = "lblVersion";
             // 
             // btnUpdate
             // 
@@ -80,8 +80,8 @@ namespace FastImageResizer.Lib
             this.ControlBox = false;
             this.Controls.Add(this.btnSkip);
             this.Controls.Add(this.btnUpdate);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lblVersion);
+            this.Controls.Add(this.lblNewVersion);
             this.Font = null;
             this.Icon = null;
             this.Name = "CheckUpdateForm";
@@ -93,8 +93,8 @@ namespace FastImageResizer.Lib
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label lblNewVersion;
+        private System.Windows.Forms.Label lblVersion;
         private System.Windows.Forms.Button btnUpdate;
         private System.Windows.Forms.Button btnSkip;
     }

@@ -8,7 +8,7 @@ namespace FastImageResizer.Lib
         public CheckUpdateForm(string version)
         {
             InitializeComponent();
-            this.label2.Text = "FastImageResizer V "+version;
+            this.lblVersion.Text = "FastImageResizer V "+version;
         }
 
         private void btnSkip_Click(object sender, EventArgs e)
