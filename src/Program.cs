@@ -38,7 +38,7 @@ namespace FastImageResizer
                     // The headless path skips visual styles, yet checkUpdate may still show a
                     // dialog.
                     checkUpdate();
-                    resizeImage(args[0].ToString());
+                    resizeImage(args[0]);
                 }
             }
             else
@@ -139,14 +139,13 @@ namespace FastImageResizer
         #region FastResizing
         private static void resizeImage(string path)
         {
-            string filepath = path;
-            string filename = Path.GetFileNameWithoutExtension(filepath);
-            string fileext = Path.GetFileName(filepath);
+            string filename = Path.GetFileNameWithoutExtension(path);
+            string fileext = Path.GetFileName(path);
             string savepath;
             string encoder;
             long quality;
 
-            ImageUtil iu = new ImageUtil(filepath);
+            ImageUtil iu = new ImageUtil(path);
 
             savepath = Settings.Default.DefaultPath;
             encoder = Settings.Default.Encoder;
@@ -167,7 +166,7 @@ namespace FastImageResizer
                 // The first pattern of the encoder's list is used, for example "*.JPG;*.JPEG"
                 // gives ".JPG".
                 if (encoders[j].MimeType == encoder)
-                    fileext =encoders[j].FilenameExtension.Split(char.Parse(";"))[0].Replace("*","");
+                    fileext =encoders[j].FilenameExtension.Split(';')[0].Replace("*","");
             }
 
             // An empty DefaultPath leaves the file name alone, so it lands in the current folder.
@@ -182,15 +181,13 @@ namespace FastImageResizer
         /// </summary>
         private static void checkUpdate()
         {
-            bool checkinternetupdate = Settings.Default.CheckUpdate;
-            if (!checkinternetupdate)
+            if (!Settings.Default.CheckUpdate)
                 return;
             try
             {
                 CheckUpdate cu = new CheckUpdate("http://updates.example/projects/fastimageresizer/pad_file.xml");
-                string runningassemblyversion = (System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString());
-                System.Version runningversion = new Version(runningassemblyversion);
-                System.Version latestversion = new Version(cu.Version + ".0");
+                Version runningversion = Assembly.GetExecutingAssembly().GetName().Version;
+                Version latestversion = new Version(cu.Version + ".0");
                 // The name check keeps another product's feed from triggering the prompt.
                 if (runningversion < latestversion && cu.Name.CompareTo("FastImageResizer") == 0)
                 {

@@ -118,8 +118,7 @@ namespace FastImageResizer
             saveFileDialog.InitialDirectory = Settings.Default.DefaultPath;
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                string filename = saveFileDialog.FileName;
-                imgUtil.saveImage(filename, mime, quality);
+                imgUtil.saveImage(saveFileDialog.FileName, mime, quality);
             }
         }
 

@@ -38,8 +38,8 @@ namespace FastImageResizer.Lib
 
             // The smaller of the two ratios is used, so the result fits inside size and keeps
             // proportions: 4000x3000 into 800x800 gives 0.2 and 0.267, so 0.2 and 800x600.
-            nPercentW = ((float)size.Width / (float)sourceWidth);
-            nPercentH = ((float)size.Height / (float)sourceHeight);
+            nPercentW = ((float)size.Width / sourceWidth);
+            nPercentH = ((float)size.Height / sourceHeight);
 
             if (nPercentH < nPercentW)
             {
@@ -56,13 +56,13 @@ namespace FastImageResizer.Lib
             int destHeight = (int)(sourceHeight * nPercent);
 
             Bitmap b = new Bitmap(destWidth, destHeight);
-            Graphics g = Graphics.FromImage((Image)b);
+            Graphics g = Graphics.FromImage(b);
             g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
 
             g.DrawImage(imgToResize, 0, 0, destWidth, destHeight);
             g.Dispose();
 
-            return (Image)b;
+            return b;
         }
 
         public void resizeImage(Size size)
@@ -75,8 +75,8 @@ namespace FastImageResizer.Lib
             float nPercentH = 0;
 
             // Same fit-inside rule as the overload above, applied to the held image.
-            nPercentW = ((float)size.Width / (float)sourceWidth);
-            nPercentH = ((float)size.Height / (float)sourceHeight);
+            nPercentW = ((float)size.Width / sourceWidth);
+            nPercentH = ((float)size.Height / sourceHeight);
 
             if (nPercentH < nPercentW)
             {
@@ -91,7 +91,7 @@ namespace FastImageResizer.Lib
             int destHeight = (int)(sourceHeight * nPercent);
 
             Bitmap b = new Bitmap(destWidth, destHeight);
-            Graphics g = Graphics.FromImage((Image)b);
+            Graphics g = Graphics.FromImage(b);
             g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
 
             g.DrawImage(Image, 0, 0, destWidth, destHeight);
@@ -107,7 +107,7 @@ namespace FastImageResizer.Lib
         public void resizeImageUnc(Size size)
         {
             Bitmap b = new Bitmap(size.Width, size.Height);
-            Graphics g = Graphics.FromImage((Image)b);
+            Graphics g = Graphics.FromImage(b);
             g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
 
             g.DrawImage(Image, 0, 0, size.Width, size.Height);
@@ -121,7 +121,7 @@ namespace FastImageResizer.Lib
             Bitmap bmpImage = new Bitmap(img);
             Bitmap bmpCrop = bmpImage.Clone(cropArea,bmpImage.PixelFormat);
             bmpImage.Dispose();
-            return (Image)(bmpCrop);
+            return bmpCrop;
         }
 
         public void cropImage(Rectangle cropArea)
@@ -129,7 +129,7 @@ namespace FastImageResizer.Lib
             Bitmap bmpImage = new Bitmap(Image);
             Bitmap bmpCrop = bmpImage.Clone(cropArea, bmpImage.PixelFormat);
             bmpImage.Dispose();
-            Image = (Image)(bmpCrop);
+            Image = bmpCrop;
         }
 
         /// <summary>
